@@ -104,4 +104,427 @@ namespace DevExpress.Android.Editors.Layout {
 			}
 		}
 	}
+
+	[global::Android.Runtime.Register ("com/devexpress/editors/layout/Element", DoNotGenerateAcw=true)]
+	internal partial class IElementInvoker : global::Java.Lang.Object, IElement {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/editors/layout/Element", typeof (IElementInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IElementInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static global::System.Delegate? cb_getBackgroundDrawable;
+
+		static global::System.Delegate GetGetBackgroundDrawableHandler ()
+		{
+			if (cb_getBackgroundDrawable == null)
+				cb_getBackgroundDrawable = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetBackgroundDrawable));
+			return cb_getBackgroundDrawable;
+		}
+
+		static global::System.IntPtr n_GetBackgroundDrawable (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.BackgroundDrawable);
+		}
+
+		static global::System.Delegate? cb_setBackgroundDrawable_Landroid_graphics_drawable_Drawable_;
+
+		static global::System.Delegate GetSetBackgroundDrawable_Landroid_graphics_drawable_Drawable_Handler ()
+		{
+			if (cb_setBackgroundDrawable_Landroid_graphics_drawable_Drawable_ == null)
+				cb_setBackgroundDrawable_Landroid_graphics_drawable_Drawable_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetBackgroundDrawable_Landroid_graphics_drawable_Drawable_));
+			return cb_setBackgroundDrawable_Landroid_graphics_drawable_Drawable_;
+		}
+
+		static void n_SetBackgroundDrawable_Landroid_graphics_drawable_Drawable_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var value = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.BackgroundDrawable = value;
+		}
+
+		public unsafe global::Android.Graphics.Drawables.Drawable BackgroundDrawable {
+			get {
+				const string __id = "getBackgroundDrawable.()Landroid/graphics/drawable/Drawable;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setBackgroundDrawable.(Landroid/graphics/drawable/Drawable;)V";
+				try {
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+					__args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		static global::System.Delegate? cb_getBaseline;
+
+		static global::System.Delegate GetGetBaselineHandler ()
+		{
+			if (cb_getBaseline == null)
+				cb_getBaseline = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetBaseline));
+			return cb_getBaseline;
+		}
+
+		static int n_GetBaseline (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.Baseline;
+		}
+
+		public unsafe int Baseline {
+			get {
+				const string __id = "getBaseline.()I";
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			}
+		}
+
+		static global::System.Delegate? cb_getBounds;
+
+		static global::System.Delegate GetGetBoundsHandler ()
+		{
+			if (cb_getBounds == null)
+				cb_getBounds = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetBounds));
+			return cb_getBounds;
+		}
+
+		static global::System.IntPtr n_GetBounds (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Bounds);
+		}
+
+		public unsafe global::Android.Graphics.Rect Bounds {
+			get {
+				const string __id = "getBounds.()Landroid/graphics/Rect;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_getGravity;
+
+		static global::System.Delegate GetGetGravityHandler ()
+		{
+			if (cb_getGravity == null)
+				cb_getGravity = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetGravity));
+			return cb_getGravity;
+		}
+
+		static int n_GetGravity (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.Gravity;
+		}
+
+		static global::System.Delegate? cb_setGravity_I;
+
+		static global::System.Delegate GetSetGravity_IHandler ()
+		{
+			if (cb_setGravity_I == null)
+				cb_setGravity_I = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_V (n_SetGravity_I));
+			return cb_setGravity_I;
+		}
+
+		static void n_SetGravity_I (global::System.IntPtr jnienv, global::System.IntPtr native__this, int value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.Gravity = value;
+		}
+
+		public unsafe int Gravity {
+			get {
+				const string __id = "getGravity.()I";
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			}
+			set {
+				const string __id = "setGravity.(I)V";
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue (value);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			}
+		}
+
+		static global::System.Delegate? cb_getHeightRequest;
+
+		static global::System.Delegate GetGetHeightRequestHandler ()
+		{
+			if (cb_getHeightRequest == null)
+				cb_getHeightRequest = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetHeightRequest));
+			return cb_getHeightRequest;
+		}
+
+		static global::System.IntPtr n_GetHeightRequest (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.HeightRequest);
+		}
+
+		public unsafe DevExpress.Android.Editors.Layout.SizeDefinition HeightRequest {
+			get {
+				const string __id = "getHeightRequest.()Lcom/devexpress/editors/layout/SizeDefinition;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.SizeDefinition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_getId;
+
+		static global::System.Delegate GetGetIdHandler ()
+		{
+			if (cb_getId == null)
+				cb_getId = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetId));
+			return cb_getId;
+		}
+
+		static global::System.IntPtr n_GetId (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.NewString (__this.Id);
+		}
+
+		public unsafe string Id {
+			get {
+				const string __id = "getId.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_getMargin;
+
+		static global::System.Delegate GetGetMarginHandler ()
+		{
+			if (cb_getMargin == null)
+				cb_getMargin = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetMargin));
+			return cb_getMargin;
+		}
+
+		static global::System.IntPtr n_GetMargin (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Margin);
+		}
+
+		public unsafe DevExpress.Android.Editors.Model.Thickness Margin {
+			get {
+				const string __id = "getMargin.()Lcom/devexpress/editors/model/Thickness;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Model.Thickness> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_getMeasuredSize;
+
+		static global::System.Delegate GetGetMeasuredSizeHandler ()
+		{
+			if (cb_getMeasuredSize == null)
+				cb_getMeasuredSize = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetMeasuredSize));
+			return cb_getMeasuredSize;
+		}
+
+		static global::System.IntPtr n_GetMeasuredSize (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.MeasuredSize);
+		}
+
+		public unsafe global::Android.Util.Size MeasuredSize {
+			get {
+				const string __id = "getMeasuredSize.()Landroid/util/Size;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Util.Size> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_getPadding;
+
+		static global::System.Delegate GetGetPaddingHandler ()
+		{
+			if (cb_getPadding == null)
+				cb_getPadding = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetPadding));
+			return cb_getPadding;
+		}
+
+		static global::System.IntPtr n_GetPadding (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Padding);
+		}
+
+		public unsafe DevExpress.Android.Editors.Model.Thickness Padding {
+			get {
+				const string __id = "getPadding.()Lcom/devexpress/editors/model/Thickness;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Model.Thickness> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_isVisible;
+
+		static global::System.Delegate GetIsVisibleHandler ()
+		{
+			if (cb_isVisible == null)
+				cb_isVisible = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_IsVisible));
+			return cb_isVisible;
+		}
+
+		static bool n_IsVisible (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.Visible;
+		}
+
+		static global::System.Delegate? cb_setVisible_Z;
+
+		static global::System.Delegate GetSetVisible_ZHandler ()
+		{
+			if (cb_setVisible_Z == null)
+				cb_setVisible_Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZ_V (n_SetVisible_Z));
+			return cb_setVisible_Z;
+		}
+
+		static void n_SetVisible_Z (global::System.IntPtr jnienv, global::System.IntPtr native__this, bool value)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.Visible = value;
+		}
+
+		public unsafe bool Visible {
+			get {
+				const string __id = "isVisible.()Z";
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+			set {
+				const string __id = "setVisible.(Z)V";
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue (value);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			}
+		}
+
+		static global::System.Delegate? cb_getWidthRequest;
+
+		static global::System.Delegate GetGetWidthRequestHandler ()
+		{
+			if (cb_getWidthRequest == null)
+				cb_getWidthRequest = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetWidthRequest));
+			return cb_getWidthRequest;
+		}
+
+		static global::System.IntPtr n_GetWidthRequest (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.WidthRequest);
+		}
+
+		public unsafe DevExpress.Android.Editors.Layout.SizeDefinition WidthRequest {
+			get {
+				const string __id = "getWidthRequest.()Lcom/devexpress/editors/layout/SizeDefinition;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Layout.SizeDefinition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_draw_Landroid_graphics_Canvas_;
+
+		static global::System.Delegate GetDraw_Landroid_graphics_Canvas_Handler ()
+		{
+			if (cb_draw_Landroid_graphics_Canvas_ == null)
+				cb_draw_Landroid_graphics_Canvas_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_Draw_Landroid_graphics_Canvas_));
+			return cb_draw_Landroid_graphics_Canvas_;
+		}
+
+		static void n_Draw_Landroid_graphics_Canvas_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_canvas)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var canvas = global::Java.Lang.Object.GetObject<global::Android.Graphics.Canvas> (native_canvas, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Draw (canvas);
+		}
+
+		public unsafe void Draw (global::Android.Graphics.Canvas canvas)
+		{
+			const string __id = "draw.(Landroid/graphics/Canvas;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((canvas == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) canvas).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (canvas);
+			}
+		}
+
+		static global::System.Delegate? cb_layout_IIII;
+
+		static global::System.Delegate GetLayout_IIIIHandler ()
+		{
+			if (cb_layout_IIII == null)
+				cb_layout_IIII = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIIII_V (n_Layout_IIII));
+			return cb_layout_IIII;
+		}
+
+		static void n_Layout_IIII (global::System.IntPtr jnienv, global::System.IntPtr native__this, int left, int top, int right, int bottom)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.Layout (left, top, right, bottom);
+		}
+
+		public unsafe void Layout (int left, int top, int right, int bottom)
+		{
+			const string __id = "layout.(IIII)V";
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
+			__args [0] = new global::Java.Interop.JniArgumentValue (left);
+			__args [1] = new global::Java.Interop.JniArgumentValue (top);
+			__args [2] = new global::Java.Interop.JniArgumentValue (right);
+			__args [3] = new global::Java.Interop.JniArgumentValue (bottom);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		static global::System.Delegate? cb_measure_II;
+
+		static global::System.Delegate GetMeasure_IIHandler ()
+		{
+			if (cb_measure_II == null)
+				cb_measure_II = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPII_V (n_Measure_II));
+			return cb_measure_II;
+		}
+
+		static void n_Measure_II (global::System.IntPtr jnienv, global::System.IntPtr native__this, int widthSpec, int heightSpec)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IElement> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.Measure (widthSpec, heightSpec);
+		}
+
+		public unsafe void Measure (int widthSpec, int heightSpec)
+		{
+			const string __id = "measure.(II)V";
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+			__args [0] = new global::Java.Interop.JniArgumentValue (widthSpec);
+			__args [1] = new global::Java.Interop.JniArgumentValue (heightSpec);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+	}
 }

@@ -163,4 +163,201 @@ namespace DevExpress.Android.Editors.Popupmanagers
 		}
 	}
 
+	[global::Android.Runtime.Register ("com/devexpress/editors/popupmanagers/CollectionViewPopupManagerDelegate", DoNotGenerateAcw=true)]
+	internal partial class ICollectionViewPopupManagerDelegateInvoker : global::Java.Lang.Object, ICollectionViewPopupManagerDelegate {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/editors/popupmanagers/CollectionViewPopupManagerDelegate", typeof (ICollectionViewPopupManagerDelegateInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public ICollectionViewPopupManagerDelegateInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public unsafe bool IsVisible {
+			get {
+				const string __id = "isVisible.()Z";
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+		public unsafe global::Android.Views.View? Target {
+			get {
+				const string __id = "getTarget.()Landroid/view/View;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe void OnDismissPopup (DevExpress.Android.Editors.Popupmanagers.PopupManagerBase? manager)
+		{
+			const string __id = "onDismissPopup.(Lcom/devexpress/editors/popupmanagers/PopupManagerBase;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((manager == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) manager).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (manager);
+			}
+		}
+
+		public unsafe void OnShowPopup (DevExpress.Android.Editors.Popupmanagers.PopupManagerBase? manager)
+		{
+			const string __id = "onShowPopup.(Lcom/devexpress/editors/popupmanagers/PopupManagerBase;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((manager == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) manager).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (manager);
+			}
+		}
+
+		static global::System.Delegate? cb_getFilterString;
+
+		static global::System.Delegate GetGetFilterStringHandler ()
+		{
+			if (cb_getFilterString == null)
+				cb_getFilterString = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetFilterString));
+			return cb_getFilterString;
+		}
+
+		static global::System.IntPtr n_GetFilterString (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICollectionViewPopupManagerDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.FilterStringFormatted);
+		}
+
+		public unsafe Java.Lang.ICharSequence? FilterStringFormatted {
+			get {
+				const string __id = "getFilterString.()Ljava/lang/CharSequence;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<Java.Lang.ICharSequence> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_isDataSourceEmpty;
+
+		static global::System.Delegate GetIsDataSourceEmptyHandler ()
+		{
+			if (cb_isDataSourceEmpty == null)
+				cb_isDataSourceEmpty = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_IsDataSourceEmpty));
+			return cb_isDataSourceEmpty;
+		}
+
+		static bool n_IsDataSourceEmpty (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICollectionViewPopupManagerDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsDataSourceEmpty;
+		}
+
+		public unsafe bool IsDataSourceEmpty {
+			get {
+				const string __id = "isDataSourceEmpty.()Z";
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+		static global::System.Delegate? cb_isFilterEnabled;
+
+		static global::System.Delegate GetIsFilterEnabledHandler ()
+		{
+			if (cb_isFilterEnabled == null)
+				cb_isFilterEnabled = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_IsFilterEnabled));
+			return cb_isFilterEnabled;
+		}
+
+		static bool n_IsFilterEnabled (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICollectionViewPopupManagerDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsFilterEnabled;
+		}
+
+		public unsafe bool IsFilterEnabled {
+			get {
+				const string __id = "isFilterEnabled.()Z";
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+		static global::System.Delegate? cb_onDropdownRecalculated;
+
+		static global::System.Delegate GetOnDropdownRecalculatedHandler ()
+		{
+			if (cb_onDropdownRecalculated == null)
+				cb_onDropdownRecalculated = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_OnDropdownRecalculated));
+			return cb_onDropdownRecalculated;
+		}
+
+		static void n_OnDropdownRecalculated (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICollectionViewPopupManagerDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnDropdownRecalculated ();
+		}
+
+		public unsafe void OnDropdownRecalculated ()
+		{
+			const string __id = "onDropdownRecalculated.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		static global::System.Delegate? cb_onFilterChanged;
+
+		static global::System.Delegate GetOnFilterChangedHandler ()
+		{
+			if (cb_onFilterChanged == null)
+				cb_onFilterChanged = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_OnFilterChanged));
+			return cb_onFilterChanged;
+		}
+
+		static void n_OnFilterChanged (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICollectionViewPopupManagerDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnFilterChanged ();
+		}
+
+		public unsafe void OnFilterChanged ()
+		{
+			const string __id = "onFilterChanged.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		static global::System.Delegate? cb_onQueryListView;
+
+		static global::System.Delegate GetOnQueryListViewHandler ()
+		{
+			if (cb_onQueryListView == null)
+				cb_onQueryListView = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_OnQueryListView));
+			return cb_onQueryListView;
+		}
+
+		static global::System.IntPtr n_OnQueryListView (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICollectionViewPopupManagerDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.OnQueryListView ());
+		}
+
+		public unsafe global::Android.Views.View? OnQueryListView ()
+		{
+			const string __id = "onQueryListView.()Landroid/view/View;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 }

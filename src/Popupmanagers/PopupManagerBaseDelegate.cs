@@ -125,4 +125,132 @@ namespace DevExpress.Android.Editors.Popupmanagers
 		}
 	}
 
+	[global::Android.Runtime.Register ("com/devexpress/editors/popupmanagers/PopupManagerBaseDelegate", DoNotGenerateAcw=true)]
+	internal partial class IPopupManagerBaseDelegateInvoker : global::Java.Lang.Object, IPopupManagerBaseDelegate {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/editors/popupmanagers/PopupManagerBaseDelegate", typeof (IPopupManagerBaseDelegateInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IPopupManagerBaseDelegateInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static global::System.Delegate? cb_isVisible;
+
+		static global::System.Delegate GetIsVisibleHandler ()
+		{
+			if (cb_isVisible == null)
+				cb_isVisible = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_IsVisible));
+			return cb_isVisible;
+		}
+
+		static bool n_IsVisible (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IPopupManagerBaseDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsVisible;
+		}
+
+		public unsafe bool IsVisible {
+			get {
+				const string __id = "isVisible.()Z";
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+		static global::System.Delegate? cb_getTarget;
+
+		static global::System.Delegate GetGetTargetHandler ()
+		{
+			if (cb_getTarget == null)
+				cb_getTarget = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetTarget));
+			return cb_getTarget;
+		}
+
+		static global::System.IntPtr n_GetTarget (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IPopupManagerBaseDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Target);
+		}
+
+		public unsafe global::Android.Views.View? Target {
+			get {
+				const string __id = "getTarget.()Landroid/view/View;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_onDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_;
+
+		static global::System.Delegate GetOnDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_Handler ()
+		{
+			if (cb_onDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_ == null)
+				cb_onDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_));
+			return cb_onDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_;
+		}
+
+		static void n_OnDismissPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_manager)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IPopupManagerBaseDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var manager = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Popupmanagers.PopupManagerBase> (native_manager, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnDismissPopup (manager);
+		}
+
+		public unsafe void OnDismissPopup (DevExpress.Android.Editors.Popupmanagers.PopupManagerBase? manager)
+		{
+			const string __id = "onDismissPopup.(Lcom/devexpress/editors/popupmanagers/PopupManagerBase;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((manager == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) manager).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (manager);
+			}
+		}
+
+		static global::System.Delegate? cb_onShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_;
+
+		static global::System.Delegate GetOnShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_Handler ()
+		{
+			if (cb_onShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_ == null)
+				cb_onShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_));
+			return cb_onShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_;
+		}
+
+		static void n_OnShowPopup_Lcom_devexpress_editors_popupmanagers_PopupManagerBase_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_manager)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IPopupManagerBaseDelegate> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var manager = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.Popupmanagers.PopupManagerBase> (native_manager, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.OnShowPopup (manager);
+		}
+
+		public unsafe void OnShowPopup (DevExpress.Android.Editors.Popupmanagers.PopupManagerBase? manager)
+		{
+			const string __id = "onShowPopup.(Lcom/devexpress/editors/popupmanagers/PopupManagerBase;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((manager == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) manager).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (manager);
+			}
+		}
+	}
+
 }

@@ -84,4 +84,59 @@ namespace DevExpress.Android.Editors.DataForm.Protocols
 		}
 	}
 
+	[global::Android.Runtime.Register ("com/devexpress/editors/dataForm/protocols/DataFormPickerItem", DoNotGenerateAcw=true)]
+	internal partial class IDataFormPickerItemInvoker : global::Java.Lang.Object, IDataFormPickerItem {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/editors/dataForm/protocols/DataFormPickerItem", typeof (IDataFormPickerItemInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IDataFormPickerItemInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static global::System.Delegate? cb_setPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_;
+
+		static global::System.Delegate GetSetPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_Handler ()
+		{
+			if (cb_setPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_ == null)
+				cb_setPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_));
+			return cb_setPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_;
+		}
+
+		static void n_SetPickerDataProvider_Lcom_devexpress_editors_dataForm_protocols_DataFormPickerItemDataProvider_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_pickerItemProvider)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IDataFormPickerItem> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var pickerItemProvider = global::Java.Lang.Object.GetObject<DevExpress.Android.Editors.DataForm.Protocols.IDataFormPickerItemDataProvider> (native_pickerItemProvider, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.SetPickerDataProvider (pickerItemProvider);
+		}
+
+		public unsafe void SetPickerDataProvider (DevExpress.Android.Editors.DataForm.Protocols.IDataFormPickerItemDataProvider? pickerItemProvider)
+		{
+			const string __id = "setPickerDataProvider.(Lcom/devexpress/editors/dataForm/protocols/DataFormPickerItemDataProvider;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((pickerItemProvider == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) pickerItemProvider).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (pickerItemProvider);
+			}
+		}
+	}
+
 }

@@ -88,4 +88,76 @@ namespace DevExpress.Android.Editors.Model.Masks
 		}
 	}
 
+	[global::Android.Runtime.Register ("com/devexpress/editors/model/mask/CharValidator", DoNotGenerateAcw=true)]
+	internal partial class ICharValidatorInvoker : global::Java.Lang.Object, ICharValidator {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/editors/model/mask/CharValidator", typeof (ICharValidatorInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public ICharValidatorInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static global::System.Delegate? cb_getCanBeSkipped;
+
+		static global::System.Delegate GetGetCanBeSkippedHandler ()
+		{
+			if (cb_getCanBeSkipped == null)
+				cb_getCanBeSkipped = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_GetCanBeSkipped));
+			return cb_getCanBeSkipped;
+		}
+
+		static bool n_GetCanBeSkipped (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICharValidator> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanBeSkipped;
+		}
+
+		public unsafe bool CanBeSkipped {
+			get {
+				const string __id = "getCanBeSkipped.()Z";
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+			}
+		}
+
+		static global::System.Delegate? cb_isValid_C;
+
+		static global::System.Delegate GetIsValid_CHandler ()
+		{
+			if (cb_isValid_C == null)
+				cb_isValid_C = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPC_Z (n_IsValid_C));
+			return cb_isValid_C;
+		}
+
+		static bool n_IsValid_C (global::System.IntPtr jnienv, global::System.IntPtr native__this, char @char)
+		{
+			var __this = global::Java.Lang.Object.GetObject<ICharValidator> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsValid (@char);
+		}
+
+		public unsafe bool IsValid (char @char)
+		{
+			const string __id = "isValid.(C)Z";
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue (@char);
+			return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
+		}
+	}
+
 }

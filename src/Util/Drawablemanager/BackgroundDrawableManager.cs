@@ -107,4 +107,150 @@ namespace DevExpress.Android.Editors.Util.Drawablemanager
 		}
 	}
 
+	[global::Android.Runtime.Register ("com/devexpress/editors/utils/drawablemanager/BackgroundDrawableManager", DoNotGenerateAcw=true)]
+	internal partial class IBackgroundDrawableManagerInvoker : global::Java.Lang.Object, IBackgroundDrawableManager {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/editors/utils/drawablemanager/BackgroundDrawableManager", typeof (IBackgroundDrawableManagerInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public IBackgroundDrawableManagerInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static global::System.Delegate? cb_getDrawable;
+
+		static global::System.Delegate GetGetDrawableHandler ()
+		{
+			if (cb_getDrawable == null)
+				cb_getDrawable = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetDrawable));
+			return cb_getDrawable;
+		}
+
+		static global::System.IntPtr n_GetDrawable (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IBackgroundDrawableManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Drawable);
+		}
+
+		public unsafe global::Android.Graphics.Drawables.Drawable? Drawable {
+			get {
+				const string __id = "getDrawable.()Landroid/graphics/drawable/Drawable;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static global::System.Delegate? cb_applyLabelCutOut_Landroid_graphics_Rect_;
+
+		static global::System.Delegate GetApplyLabelCutOut_Landroid_graphics_Rect_Handler ()
+		{
+			if (cb_applyLabelCutOut_Landroid_graphics_Rect_ == null)
+				cb_applyLabelCutOut_Landroid_graphics_Rect_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_ApplyLabelCutOut_Landroid_graphics_Rect_));
+			return cb_applyLabelCutOut_Landroid_graphics_Rect_;
+		}
+
+		static void n_ApplyLabelCutOut_Landroid_graphics_Rect_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_bounds)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IBackgroundDrawableManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var bounds = global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (native_bounds, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.ApplyLabelCutOut (bounds);
+		}
+
+		public unsafe void ApplyLabelCutOut (global::Android.Graphics.Rect? bounds)
+		{
+			const string __id = "applyLabelCutOut.(Landroid/graphics/Rect;)V";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((bounds == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) bounds).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (bounds);
+			}
+		}
+
+		static global::System.Delegate? cb_applyLabelCutOut_FFFF;
+
+		static global::System.Delegate GetApplyLabelCutOut_FFFFHandler ()
+		{
+			if (cb_applyLabelCutOut_FFFF == null)
+				cb_applyLabelCutOut_FFFF = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPFFFF_V (n_ApplyLabelCutOut_FFFF));
+			return cb_applyLabelCutOut_FFFF;
+		}
+
+		static void n_ApplyLabelCutOut_FFFF (global::System.IntPtr jnienv, global::System.IntPtr native__this, float left, float top, float right, float bottom)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IBackgroundDrawableManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.ApplyLabelCutOut (left, top, right, bottom);
+		}
+
+		public unsafe void ApplyLabelCutOut (float left, float top, float right, float bottom)
+		{
+			const string __id = "applyLabelCutOut.(FFFF)V";
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [4];
+			__args [0] = new global::Java.Interop.JniArgumentValue (left);
+			__args [1] = new global::Java.Interop.JniArgumentValue (top);
+			__args [2] = new global::Java.Interop.JniArgumentValue (right);
+			__args [3] = new global::Java.Interop.JniArgumentValue (bottom);
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+		}
+
+		static global::System.Delegate? cb_updateCornerSize;
+
+		static global::System.Delegate GetUpdateCornerSizeHandler ()
+		{
+			if (cb_updateCornerSize == null)
+				cb_updateCornerSize = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_UpdateCornerSize));
+			return cb_updateCornerSize;
+		}
+
+		static void n_UpdateCornerSize (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IBackgroundDrawableManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateCornerSize ();
+		}
+
+		public unsafe void UpdateCornerSize ()
+		{
+			const string __id = "updateCornerSize.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		static global::System.Delegate? cb_updateCornerTreatment;
+
+		static global::System.Delegate GetUpdateCornerTreatmentHandler ()
+		{
+			if (cb_updateCornerTreatment == null)
+				cb_updateCornerTreatment = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_UpdateCornerTreatment));
+			return cb_updateCornerTreatment;
+		}
+
+		static void n_UpdateCornerTreatment (global::System.IntPtr jnienv, global::System.IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IBackgroundDrawableManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateCornerTreatment ();
+		}
+
+		public unsafe void UpdateCornerTreatment ()
+		{
+			const string __id = "updateCornerTreatment.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+	}
+
 }
