@@ -57,13 +57,15 @@ public sealed class DataFormEditorInfo : JavaObject {
 			c.Define ($"<init>.({descriptor})V", (self, args) => { args.CopyTo (Of (self).values, 0); return null; });
 			c.Define ($"{getter}.(){type}", (self, _) => Of (self).values [index]);
 			if (index > 0)
-				c.Define ($"set{getter [(getter.StartsWith ("is") ? 2 : 3)..]}.({type})V", (self, args) => Of (self).values [index] = args [0]);
+				c.Define ($"set{getter [(getter.StartsWith ("is") ? 2 : 3)..]}.({type})V", (self, args) => { Of (self).values [index] = args [0]; return null; });
 		}
 		c.Define ("getPaddingLeft.()I", (self, _) => PaddingOf (self).Left);
 		c.Define ("getPaddingTop.()I", (self, _) => PaddingOf (self).Top);
 		c.Define ("getPaddingRight.()I", (self, _) => PaddingOf (self).Right);
 		c.Define ("getPaddingBottom.()I", (self, _) => PaddingOf (self).Bottom);
-		c.Define ("setPadding.(IIII)V", (self, args) =>
-			Of (self).values [padding] = new Thickness ((int) args [0]!, (int) args [1]!, (int) args [2]!, (int) args [3]!));
+		c.Define ("setPadding.(IIII)V", (self, args) => {
+			Of (self).values [padding] = new Thickness ((int) args [0]!, (int) args [1]!, (int) args [2]!, (int) args [3]!);
+			return null;
+		});
 	}
 }

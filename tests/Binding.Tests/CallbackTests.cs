@@ -51,7 +51,7 @@ public class CallbackTests {
 	class Chips (View first) : Java.Lang.Object, IChipItemViewProvider {
 		public List<(View View, int Index, int ViewType)> Recycled { get; } = [];
 		public int ItemCount => 1;
-		public View? GetViewByIndex (int index) => index == 0 ? first : null;
+		public View GetViewByIndex (int index) => index == 0 ? first : null!;
 		public ChipItemsProviderViewType GetViewTypeByIndex (int index) => null!;
 		public void RecycleView (View view, int index, int viewType) => Recycled.Add ((view, index, viewType));
 		public void UpdateView (View view, int index) {}

@@ -82,7 +82,7 @@ public class DefaultImplsTests {
 	class Background : Java.Lang.Object, IBackgroundDrawableManager {
 		public (float, float, float, float) CutOut { get; private set; }
 		public Drawable Drawable => null!;
-		public void ApplyLabelCutOut (Rect bounds) => IBackgroundDrawableManager.DefaultImpls.ApplyLabelCutOut (this, bounds);
+		public void ApplyLabelCutOut (Rect? bounds) => IBackgroundDrawableManager.DefaultImpls.ApplyLabelCutOut (this, bounds);
 		public void ApplyLabelCutOut (float left, float top, float right, float bottom) => CutOut = (left, top, right, bottom);
 		public void UpdateCornerSize () {}
 		public void UpdateCornerTreatment () {}
@@ -103,15 +103,15 @@ public class DefaultImplsTests {
 		public bool IsValid (char @char) => true;
 		public bool IsVisible => false;
 		public View Target => null!;
-		public void OnDismissPopup (PopupManagerBase manager) {}
-		public void OnShowPopup (PopupManagerBase manager) {}
+		public void OnDismissPopup (PopupManagerBase? manager) {}
+		public void OnShowPopup (PopupManagerBase? manager) {}
 		public Java.Lang.ICharSequence FilterStringFormatted => null!;
 		public bool IsDataSourceEmpty => true;
 		public bool IsFilterEnabled => false;
 		public void OnDropdownRecalculated () {}
 		public void OnFilterChanged () {}
 		public View? OnQueryListView () => ICollectionViewPopupManagerDelegate.DefaultImpls.OnQueryListView (this);
-		public void SetPickerDataProvider (IDataFormPickerItemDataProvider pickerItemProvider) {}
+		public void SetPickerDataProvider (IDataFormPickerItemDataProvider? pickerItemProvider) {}
 	}
 
 	[Fact]

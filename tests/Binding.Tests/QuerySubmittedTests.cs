@@ -17,7 +17,7 @@ public class QuerySubmittedTests {
 		var edit = NewEdit ();
 
 		search.OnQuerySubmitted (edit, "abc");
-		search.OnQuerySubmitted (edit, (string?) null);
+		search.OnQuerySubmitted (edit, (string) null!);
 
 		Assert.Equal ([(edit, "abc"), (edit, null)], search.Queries);
 	}
