@@ -53,7 +53,7 @@ class Box () : Element (new Rect (0, 0, 100, 100)), IContainer {
 }
 
 /// <summary>A Java-side element, as the Java library makes them: it keeps its visibility and bounds.</summary>
-[JavaClass ("tests/JavaElement", Implements = ["com/devexpress/editors/layout/Element"])]
+[JavaClass ("tests/JavaElement")]
 class JavaElement : JavaObject {
 	bool visible = true;
 

@@ -20,7 +20,7 @@ public class InvokerTests {
 		Assert.Equal ((1, 2, 3, 4), (element.Bounds.Left, element.Bounds.Top, element.Bounds.Right, element.Bounds.Bottom));
 	}
 
-	[JavaClass ("tests/SelectionListener", Implements = ["com/devexpress/editors/SelectionChangedListener"])]
+	[JavaClass ("tests/SelectionListener")]
 	class JavaSelectionListener : JavaObject {
 		public (int Start, int End) Selection { get; private set; }
 

@@ -22,7 +22,7 @@ public class QuerySubmittedTests {
 		Assert.Equal ([(edit, "abc"), (edit, null)], search.Queries);
 	}
 
-	[JavaClass ("tests/QueryListener", Implements = ["com/devexpress/editors/AutoCompleteEdit$QuerySubmittedListener"])]
+	[JavaClass ("tests/QueryListener")]
 	class JavaQueryListener : JavaObject {
 		public List<(JavaObject? Edit, JavaObject? Query)> Queries { get; } = [];
 

@@ -23,14 +23,12 @@ namespace Java.Interop {
 		[FieldOffset (0)] readonly bool z;
 		[FieldOffset (0)] readonly char c;
 		[FieldOffset (0)] readonly int i;
-		[FieldOffset (0)] readonly long j;
 		[FieldOffset (0)] readonly float f;
 		[FieldOffset (0)] readonly IntPtr l;
 
 		public JniArgumentValue (bool value) { this = default; z = value; }
 		public JniArgumentValue (char value) { this = default; c = value; }
 		public JniArgumentValue (int value) { this = default; i = value; }
-		public JniArgumentValue (long value) { this = default; j = value; }
 		public JniArgumentValue (float value) { this = default; f = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
 
@@ -38,7 +36,6 @@ namespace Java.Interop {
 			'Z' => z,
 			'C' => c,
 			'I' => i,
-			'J' => j,
 			'F' => f,
 			_ => JavaVm.Get (l),
 		};

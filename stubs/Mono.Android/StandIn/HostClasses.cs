@@ -3,7 +3,7 @@
 // records what was drawn where.
 namespace StandIn;
 
-[JavaClass ("java/lang/String", Implements = ["java/lang/CharSequence"])]
+[JavaClass ("java/lang/String")]
 public sealed class JavaString (string value) : JavaObject {
 	JavaString () : this ("") {}
 
@@ -12,7 +12,7 @@ public sealed class JavaString (string value) : JavaObject {
 	public override string ToString () => Value;
 }
 
-[JavaClass ("java/util/ArrayList", Implements = ["java/util/List", "java/lang/Iterable"])]
+[JavaClass ("java/util/ArrayList")]
 public sealed class JavaArrayList : JavaObject {
 	public List<JavaObject?> Items { get; } = [];
 }

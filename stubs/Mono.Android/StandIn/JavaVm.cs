@@ -13,7 +13,6 @@ namespace StandIn;
 public sealed class JavaClassAttribute (string name) : Attribute {
 	public string Name { get; } = name;
 	public string Extends { get; init; } = "java/lang/Object";
-	public string[] Implements { get; init; } = [];
 }
 
 /// <summary>Marks a C# method as a Java method, constructor ("&lt;init&gt;") or static method.</summary>
@@ -55,19 +54,16 @@ public class JavaObject {
 public sealed class JClass : JavaObject {
 	readonly Dictionary<string, JavaMethod> methods = [];
 
-	internal JClass (string name, JClass? super, string[] interfaces, Type? implementation)
+	internal JClass (string name, JClass? super, Type? implementation)
 	{
 		Name = name;
 		Super = super;
-		Interfaces = interfaces;
 		Implementation = implementation;
 	}
 
 	public string Name { get; }
 
 	public JClass? Super { get; }
-
-	public string[] Interfaces { get; }
 
 	internal Type? Implementation { get; }
 
@@ -154,7 +150,7 @@ public static class JavaVm {
 			if (!classTypes.TryGetValue (name, out var type))
 				throw new TypeLoadException ($"java.lang.NoClassDefFoundError: {name}");
 			var java = type.GetCustomAttribute<JavaClassAttribute> ()!;
-			var c = new JClass (name, name == "java/lang/Object" ? null : FindClass (java.Extends), java.Implements, type);
+			var c = new JClass (name, name == "java/lang/Object" ? null : FindClass (java.Extends), type);
 			foreach (var method in type.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance))
 				foreach (var member in method.GetCustomAttributes<JavaMemberAttribute> ())
 					c.Define (member.Id, Bind (method));
@@ -209,7 +205,6 @@ public static class JavaVm {
 				'Z' => (bool) args [i]!,
 				'C' => Convert.ToChar (args [i]),
 				'I' => Convert.ToInt32 (args [i]),
-				'J' => Convert.ToInt64 (args [i]),
 				'F' => Convert.ToSingle (args [i]),
 				_ => ToJava (args [i]),
 			};
@@ -217,7 +212,7 @@ public static class JavaVm {
 		return c.Method (id) (self, values);
 	}
 
-	/// <summary>One letter a parameter: Z, C, I, J, F, or L for a reference (arrays too).</summary>
+	/// <summary>One letter a parameter: Z, C, I, F, or L for a reference (arrays too).</summary>
 	internal static char[] ParameterCodes (string id)
 	{
 		var codes = new List<char> ();
@@ -272,9 +267,8 @@ public static class JavaVm {
 			var name = "managed/" + type.FullName!.Replace ('.', '/').Replace ('+', '$');
 			if (classes.TryGetValue (name, out var found))
 				return found;
-			var interfaces = type.GetInterfaces ().Where (i => i.GetCustomAttribute<RegisterAttribute> () != null).ToArray ();
-			var c = new JClass (name, PeerClass (type.BaseType!), [.. interfaces.Select (i => i.GetCustomAttribute<RegisterAttribute> ()!.Name)], null);
-			foreach (var member in interfaces.SelectMany (i => i.GetMethods ()))
+			var c = new JClass (name, PeerClass (type.BaseType!), null);
+			foreach (var member in type.GetInterfaces ().Where (i => i.GetCustomAttribute<RegisterAttribute> () != null).SelectMany (i => i.GetMethods ()))
 				if (member.GetCustomAttribute<RegisterAttribute> () is { Connector.Length: > 0 } register)
 					c.Define (register.Name + "." + register.Signature, Native (register.Connector));
 			classes [name] = c;
