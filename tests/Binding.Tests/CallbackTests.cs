@@ -114,6 +114,16 @@ public class CallbackTests {
 		Assert.Equal (ImeAction.Done, listener.Received);
 	}
 
+	[Fact]
+	public void JavaCallOnADisposedListenerThrowsInsteadOfCallingItself ()
+	{
+		var listener = new EditorActions ();
+		var java = JavaSide.JavaOf (listener);
+		listener.Dispose ();
+
+		Assert.Throws<NotSupportedException> (() => java.Call ("onEditorAction.(I)Z", 6));
+	}
+
 	class DateText : Java.Lang.Object, IDateFormatter, ITimeFormatter {
 		public Java.Lang.ICharSequence FormatFormatted (int year, int monthZeroBased, int dayOfMonth) =>
 			new Java.Lang.String ($"{year}-{monthZeroBased + 1:00}-{dayOfMonth:00}");

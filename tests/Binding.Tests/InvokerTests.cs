@@ -1,4 +1,5 @@
 using DevExpress.Android.Editors;
+using DevExpress.Android.Editors.DataForm.Protocols;
 using DevExpress.Android.Editors.Layout;
 using StandIn;
 using Xunit;
@@ -43,5 +44,25 @@ public class InvokerTests {
 
 		Assert.Same (listener, selectable.CallFromJava ("getSelectionChangedListener.()Lcom/devexpress/editors/SelectionChangedListener;"));
 		Assert.Equal ((2, 5), listener.Selection);
+	}
+
+	[JavaClass ("tests/Cities")]
+	class JavaCities : JavaObject {
+		public JavaArrayList Source { get; } = new ();
+
+		[JavaMember ("getPickerDataSource.()Ljava/util/List;")]
+		JavaArrayList GetPickerDataSource () => Source;
+	}
+
+	[Fact]
+	public void JavaListFindsAndRemovesAnEqualStringAsJavaDoes ()
+	{
+		var cities = (JavaCities) JavaSide.New ("tests/Cities");
+		cities.Source.Items.AddRange ([new JavaString ("Berlin"), new JavaString ("Paris")]);
+		var source = JavaSide.Wrap<IDataFormPickerItemDataProvider> (cities).PickerDataSource;
+
+		Assert.Equal (1, source.IndexOf (new Java.Lang.String ("Paris")));
+		Assert.True (source.Remove (new Java.Lang.String ("Berlin")));
+		Assert.Equal (["Paris"], cities.Source.Items.Select (o => o!.ToString ()));
 	}
 }

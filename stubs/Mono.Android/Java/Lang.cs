@@ -58,6 +58,9 @@ namespace Java.Lang {
 				if (TypeManager.GetJavaToManagedType (c.Name) is { } mapped && type.IsAssignableFrom (mapped))
 					wrapper = mapped;
 			if (wrapper == null && type.IsInterface) {
+				// A C# peer's Java methods call back into C#, so an invoker on one would call itself.
+				if (JavaVm.Get (handle)!.Class is { Implementation: null } peerClass)
+					throw new NotSupportedException ($"Unable to activate {type} from native handle 0x{handle:x}: {peerClass} has no live C# peer that implements it.");
 				var invoker = type.GetCustomAttribute<RegisterAttribute> ()?.Connector;
 				wrapper = type.Assembly.GetType (invoker?.Replace ('/', '+') ?? "", throwOnError: true);
 			}

@@ -10,6 +10,11 @@ public sealed class JavaString (string value) : JavaObject {
 	public string Value { get; } = value;
 
 	public override string ToString () => Value;
+
+	/// <summary>Java's String.equals, which ArrayList's indexOf, contains and remove use.</summary>
+	public override bool Equals (object? obj) => obj is JavaString other && other.Value == Value;
+
+	public override int GetHashCode () => Value.GetHashCode ();
 }
 
 [JavaClass ("java/util/ArrayList")]
