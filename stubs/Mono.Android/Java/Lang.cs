@@ -45,7 +45,8 @@ namespace Java.Lang {
 
 		/// <summary>
 		/// The managed peer of the Java object, else a new wrapper: the bound type that the type
-		/// map gives its class or nearest mapped superclass, or for an interface its invoker.
+		/// map gives its class or nearest mapped superclass, or for an interface its invoker. A C#
+		/// peer's Java object gets no wrapper: its Java methods call back into C#.
 		/// </summary>
 		internal static object? GetObject (IntPtr handle, Type type)
 		{
@@ -53,14 +54,13 @@ namespace Java.Lang {
 				return null;
 			if (JavaVm.PeerOf (handle) is { } peer && type.IsInstanceOfType (peer))
 				return peer;
+			if (JavaVm.Get (handle)!.Class is { Implementation: null } peerClass)
+				throw new NotSupportedException ($"Unable to activate {type} from native handle 0x{handle:x}: {peerClass} has no live C# peer that is one.");
 			Type? wrapper = null;
 			for (var c = JavaVm.Get (handle)!.Class; c != null && wrapper == null; c = c.Super)
 				if (TypeManager.GetJavaToManagedType (c.Name) is { } mapped && type.IsAssignableFrom (mapped))
 					wrapper = mapped;
 			if (wrapper == null && type.IsInterface) {
-				// A C# peer's Java methods call back into C#, so an invoker on one would call itself.
-				if (JavaVm.Get (handle)!.Class is { Implementation: null } peerClass)
-					throw new NotSupportedException ($"Unable to activate {type} from native handle 0x{handle:x}: {peerClass} has no live C# peer that implements it.");
 				var invoker = type.GetCustomAttribute<RegisterAttribute> ()?.Connector;
 				wrapper = type.Assembly.GetType (invoker?.Replace ('/', '+') ?? "", throwOnError: true);
 			}
